@@ -4,6 +4,104 @@ namespace Exotico {
     ///</summary>
     public partial class ExoticoDataSet : global::System.Data.DataSet {
 
+        private BancosDataTable tableBancos;
+
+        private Cuentas_BancariasDataTable tableCuentas_Bancarias;
+
+        private DocumentoDataTable tableDocumento;
+
+        private Pasarela_PagoDataTable tablePasarela_Pago;
+
+        private PersonaDataTable tablePersona;
+
+        private Persona_PasarelaPagoDataTable tablePersona_PasarelaPago;
+
+        private Persona_RedesSocialesDataTable tablePersona_RedesSociales;
+
+        private Redes_SocialesDataTable tableRedes_Sociales;
+
+        private Servicio_GoogleDataTable tableServicio_Google;
+
+        private Servicios_PagarDataTable tableServicios_Pagar;
+
+        private Tienda_ServicioGoogleDataTable tableTienda_ServicioGoogle;
+
+        private Tienda_ServicioPagarDataTable tableTienda_ServicioPagar;
+
+        private Tipo_DocumentoDataTable tableTipo_Documento;
+
+        private Tipo_UsuarioDataTable tableTipo_Usuario;
+
+        private UsuarioDataTable tableUsuario;
+
+        private SexoDataTable tableSexo;
+
+        private PaisDataTable tablePais;
+
+        private EstadoDataTable tableEstado;
+
+        private ViewCuentasBancariasDataTable tableViewCuentasBancarias;
+
+        private MonedaDataTable tableMoneda;
+
+        private TipoDataTable tableTipo;
+
+        private ViewDocumentosDataTable tableViewDocumentos;
+
+        private ViewPersonaDataTable tableViewPersona;
+
+        private ViewRedesSocialesDataTable tableViewRedesSociales;
+
+        private ViewPasarelaPagoDataTable tableViewPasarelaPago;
+
+        private TiendasDataTable tableTiendas;
+
+        private ViewTiendasDataTable tableViewTiendas;
+
+        private ViewServiciosGoogleDataTable tableViewServiciosGoogle;
+
+        private ViewServiciosPagarDataTable tableViewServiciosPagar;
+
+        private global::System.Data.DataRelation relationFK_Cuentas_Bancarias_Bancos;
+
+        private global::System.Data.DataRelation relationFK_Cuentas_Bancarias_Persona;
+
+        private global::System.Data.DataRelation relationFK_Documento_Persona;
+
+        private global::System.Data.DataRelation relationFK_Documento_Tipo_Documento;
+
+        private global::System.Data.DataRelation relationFK_Persona_PasarelaPago_Pasarela_Pago;
+
+        private global::System.Data.DataRelation relationFK_Persona_PasarelaPago_Persona;
+
+        private global::System.Data.DataRelation relationFK_Persona_RedesSociales_Persona;
+
+        private global::System.Data.DataRelation relationFK_Persona_RedesSociales_Redes_Sociales;
+
+        private global::System.Data.DataRelation relationFK_Tienda_ServicioGoogle_Servicio_Google;
+
+        private global::System.Data.DataRelation relationFK_Tienda_ServicioPagar_Servicios_Pagar;
+
+        private global::System.Data.DataRelation relationFK_Usuario_Tipo_Usuario;
+
+        private global::System.Data.DataRelation relationFK_Persona_Sexo;
+
+        private global::System.Data.DataRelation relationFK_Bancos_Pais;
+
+        private global::System.Data.DataRelation relationFK_Cuentas_Bancarias_Estado;
+
+        private global::System.Data.DataRelation relationFK_Cuentas_Bancarias_Moneda;
+
+        private global::System.Data.DataRelation relationFK_Cuentas_Bancarias_Tipo;
+
+        private global::System.Data.DataRelation relationFK_Tienda_ServicioGoogle_Tiendas;
+
+        private global::System.Data.DataRelation relationFK_Tienda_ServicioPagar_Tiendas;
+
+        private global::System.Data.DataRelation relationFK_Tiendas_Persona;
+
+        private global::System.Data.DataRelation relationFK_Tiendas_Estado;
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
@@ -380,6 +478,298 @@ namespace Exotico {
             this.relationFK_Tienda_ServicioPagar_Tiendas = this.Relations["FK_Tienda_ServicioPagar_Tiendas"];
             this.relationFK_Tiendas_Persona = this.Relations["FK_Tiendas_Persona"];
             this.relationFK_Tiendas_Estado = this.Relations["FK_Tiendas_Estado"];
+        }
+
+        /// <summary>
+        ///What the typed tables share: the constructor that wraps a staged table, and InitVars.
+        ///</summary>
+        public abstract class ExoticoDataTable : global::System.Data.DataTable {
+
+            protected ExoticoDataTable(string tableName) : base(tableName) {
+            }
+
+            internal ExoticoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                // Case rule, locale and namespace are taken only where the staged table has its own;
+                // otherwise this table follows the settings that ReadXmlSerializable copies onto the set.
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+                // No columns or rows are copied: the Merge in ReadXmlSerializable brings them in.
+            }
+
+            internal void InitVars() {
+                // These tables declare no typed columns, so there is nothing to rebind.
+            }
+        }
+
+        public class BancosDataTable : ExoticoDataTable {
+
+            public BancosDataTable() : base("Bancos") {
+            }
+
+            internal BancosDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Cuentas_BancariasDataTable : ExoticoDataTable {
+
+            public Cuentas_BancariasDataTable() : base("Cuentas_Bancarias") {
+            }
+
+            internal Cuentas_BancariasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class DocumentoDataTable : ExoticoDataTable {
+
+            public DocumentoDataTable() : base("Documento") {
+            }
+
+            internal DocumentoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Pasarela_PagoDataTable : ExoticoDataTable {
+
+            public Pasarela_PagoDataTable() : base("Pasarela_Pago") {
+            }
+
+            internal Pasarela_PagoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class PersonaDataTable : ExoticoDataTable {
+
+            public PersonaDataTable() : base("Persona") {
+            }
+
+            internal PersonaDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Persona_PasarelaPagoDataTable : ExoticoDataTable {
+
+            public Persona_PasarelaPagoDataTable() : base("Persona_PasarelaPago") {
+            }
+
+            internal Persona_PasarelaPagoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Persona_RedesSocialesDataTable : ExoticoDataTable {
+
+            public Persona_RedesSocialesDataTable() : base("Persona_RedesSociales") {
+            }
+
+            internal Persona_RedesSocialesDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Redes_SocialesDataTable : ExoticoDataTable {
+
+            public Redes_SocialesDataTable() : base("Redes_Sociales") {
+            }
+
+            internal Redes_SocialesDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Servicio_GoogleDataTable : ExoticoDataTable {
+
+            public Servicio_GoogleDataTable() : base("Servicio_Google") {
+            }
+
+            internal Servicio_GoogleDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Servicios_PagarDataTable : ExoticoDataTable {
+
+            public Servicios_PagarDataTable() : base("Servicios_Pagar") {
+            }
+
+            internal Servicios_PagarDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Tienda_ServicioGoogleDataTable : ExoticoDataTable {
+
+            public Tienda_ServicioGoogleDataTable() : base("Tienda_ServicioGoogle") {
+            }
+
+            internal Tienda_ServicioGoogleDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Tienda_ServicioPagarDataTable : ExoticoDataTable {
+
+            public Tienda_ServicioPagarDataTable() : base("Tienda_ServicioPagar") {
+            }
+
+            internal Tienda_ServicioPagarDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Tipo_DocumentoDataTable : ExoticoDataTable {
+
+            public Tipo_DocumentoDataTable() : base("Tipo_Documento") {
+            }
+
+            internal Tipo_DocumentoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class Tipo_UsuarioDataTable : ExoticoDataTable {
+
+            public Tipo_UsuarioDataTable() : base("Tipo_Usuario") {
+            }
+
+            internal Tipo_UsuarioDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class UsuarioDataTable : ExoticoDataTable {
+
+            public UsuarioDataTable() : base("Usuario") {
+            }
+
+            internal UsuarioDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class SexoDataTable : ExoticoDataTable {
+
+            public SexoDataTable() : base("Sexo") {
+            }
+
+            internal SexoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class PaisDataTable : ExoticoDataTable {
+
+            public PaisDataTable() : base("Pais") {
+            }
+
+            internal PaisDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class EstadoDataTable : ExoticoDataTable {
+
+            public EstadoDataTable() : base("Estado") {
+            }
+
+            internal EstadoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class ViewCuentasBancariasDataTable : ExoticoDataTable {
+
+            public ViewCuentasBancariasDataTable() : base("ViewCuentasBancarias") {
+            }
+
+            internal ViewCuentasBancariasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class MonedaDataTable : ExoticoDataTable {
+
+            public MonedaDataTable() : base("Moneda") {
+            }
+
+            internal MonedaDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class TipoDataTable : ExoticoDataTable {
+
+            public TipoDataTable() : base("Tipo") {
+            }
+
+            internal TipoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class ViewDocumentosDataTable : ExoticoDataTable {
+
+            public ViewDocumentosDataTable() : base("ViewDocumentos") {
+            }
+
+            internal ViewDocumentosDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class ViewPersonaDataTable : ExoticoDataTable {
+
+            public ViewPersonaDataTable() : base("ViewPersona") {
+            }
+
+            internal ViewPersonaDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class ViewRedesSocialesDataTable : ExoticoDataTable {
+
+            public ViewRedesSocialesDataTable() : base("ViewRedesSociales") {
+            }
+
+            internal ViewRedesSocialesDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class ViewPasarelaPagoDataTable : ExoticoDataTable {
+
+            public ViewPasarelaPagoDataTable() : base("ViewPasarelaPago") {
+            }
+
+            internal ViewPasarelaPagoDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class TiendasDataTable : ExoticoDataTable {
+
+            public TiendasDataTable() : base("Tiendas") {
+            }
+
+            internal TiendasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class ViewTiendasDataTable : ExoticoDataTable {
+
+            public ViewTiendasDataTable() : base("ViewTiendas") {
+            }
+
+            internal ViewTiendasDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class ViewServiciosGoogleDataTable : ExoticoDataTable {
+
+            public ViewServiciosGoogleDataTable() : base("ViewServiciosGoogle") {
+            }
+
+            internal ViewServiciosGoogleDataTable(global::System.Data.DataTable table) : base(table) {
+            }
+        }
+
+        public class ViewServiciosPagarDataTable : ExoticoDataTable {
+
+            public ViewServiciosPagarDataTable() : base("ViewServiciosPagar") {
+            }
+
+            internal ViewServiciosPagarDataTable(global::System.Data.DataTable table) : base(table) {
+            }
         }
     }
 }
