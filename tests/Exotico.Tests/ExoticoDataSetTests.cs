@@ -52,7 +52,7 @@ namespace Exotico.Tests {
 
         [global::Xunit.Fact]
         public void LoadsStreamWithSchemaThroughXmlSerializer() {
-            ExoticoDataSet set = Deserialize(WithSchema(Sender()));
+            ExoticoDataSet set = ExoticoDataSetTests.Deserialize(ExoticoDataSetTests.WithSchema(ExoticoDataSetTests.Sender()));
             global::Xunit.Assert.IsType<ExoticoDataSet.BancosDataTable>(set.Tables["Bancos"]);
             global::Xunit.Assert.IsType<ExoticoDataSet.PaisDataTable>(set.Tables["Pais"]);
             global::Xunit.Assert.Equal("Banco Dos", set.Tables["Bancos"].Rows.Find(2)["Nombre"]);
@@ -68,11 +68,11 @@ namespace Exotico.Tests {
 
         [global::Xunit.Fact]
         public void LoadsDataOnlyStreamIntoTheTypedTables() {
-            global::System.Data.DataSet sender = Sender();
-            ExoticoDataSet set = Deserialize(WithSchema(sender));
+            global::System.Data.DataSet sender = ExoticoDataSetTests.Sender();
+            ExoticoDataSet set = ExoticoDataSetTests.Deserialize(ExoticoDataSetTests.WithSchema(sender));
             sender.Tables["Bancos"].Rows.Find(1)["Nombre"] = "Banco Uno SA";
             sender.Tables["Bancos"].Rows.Add(3, "Banco Tres", 1);
-            ReadInto(set, DataOnly(sender));
+            ExoticoDataSetTests.ReadInto(set, ExoticoDataSetTests.DataOnly(sender));
             ExoticoDataSet.BancosDataTable bancos = global::Xunit.Assert.IsType<ExoticoDataSet.BancosDataTable>(set.Tables["Bancos"]);
             global::Xunit.Assert.Equal(3, bancos.Rows.Count);
             global::Xunit.Assert.Equal("Banco Uno SA", bancos.Rows.Find(1)["Nombre"]);
@@ -90,19 +90,20 @@ namespace Exotico.Tests {
         [global::Xunit.Fact]
         public void GivesTheSchemaOfTheLoadedTables() {
             WithSchemaAccess set = new WithSchemaAccess();
-            ReadInto(set, WithSchema(Sender()));
+            ExoticoDataSetTests.ReadInto(set, ExoticoDataSetTests.WithSchema(ExoticoDataSetTests.Sender()));
             global::System.IO.StringWriter text = new global::System.IO.StringWriter();
             set.Schema().Write(text);
-            global::Xunit.Assert.Contains("name=\"Bancos\"", text.ToString());
-            global::Xunit.Assert.Contains("name=\"Pais\"", text.ToString());
-            global::Xunit.Assert.Contains("name=\"FK_Bancos_Pais\"", text.ToString());
+            string schema = text.ToString();
+            global::Xunit.Assert.Contains("name=\"Bancos\"", schema);
+            global::Xunit.Assert.Contains("name=\"Pais\"", schema);
+            global::Xunit.Assert.Contains("name=\"FK_Bancos_Pais\"", schema);
         }
 
         [global::Xunit.Fact]
         public void SecondLoadWithSchemaReplacesTheTables() {
             ExoticoDataSet set = new ExoticoDataSet();
-            ReadInto(set, WithSchema(Sender()));
-            ReadInto(set, WithSchema(Sender()));
+            ExoticoDataSetTests.ReadInto(set, ExoticoDataSetTests.WithSchema(ExoticoDataSetTests.Sender()));
+            ExoticoDataSetTests.ReadInto(set, ExoticoDataSetTests.WithSchema(ExoticoDataSetTests.Sender()));
             global::Xunit.Assert.Equal(3, set.Tables.Count);
             global::Xunit.Assert.Equal(2, set.Tables["Bancos"].Rows.Count);
             global::Xunit.Assert.IsType<ExoticoDataSet.BancosDataTable>(set.Tables["Bancos"]);
@@ -110,11 +111,11 @@ namespace Exotico.Tests {
 
         [global::Xunit.Fact]
         public void TableWithItsOwnLocaleAndCaseRuleKeepsThem() {
-            global::System.Data.DataSet sender = Sender();
+            global::System.Data.DataSet sender = ExoticoDataSetTests.Sender();
             global::System.Data.DataTable sexo = sender.Tables.Add("Sexo");
             sexo.Locale = new global::System.Globalization.CultureInfo("en-US");
             sexo.CaseSensitive = true;
-            ExoticoDataSet set = Deserialize(WithSchema(sender));
+            ExoticoDataSet set = ExoticoDataSetTests.Deserialize(ExoticoDataSetTests.WithSchema(sender));
             global::Xunit.Assert.IsType<ExoticoDataSet.SexoDataTable>(set.Tables["Sexo"]);
             global::Xunit.Assert.True(set.Tables["Sexo"].CaseSensitive);
             // The others follow the set when it changes; the one with its own locale does not.
@@ -127,10 +128,10 @@ namespace Exotico.Tests {
 
         [global::Xunit.Fact]
         public void KeepsRowsBreakingAForeignKeyWhenTheStreamDoesNotEnforceConstraints() {
-            global::System.Data.DataSet sender = Sender();
+            global::System.Data.DataSet sender = ExoticoDataSetTests.Sender();
             sender.EnforceConstraints = false;
             sender.Tables["Bancos"].Rows.Add(9, "Huérfano", 99);
-            ExoticoDataSet set = Deserialize(WithSchema(sender));
+            ExoticoDataSet set = ExoticoDataSetTests.Deserialize(ExoticoDataSetTests.WithSchema(sender));
             global::Xunit.Assert.False(set.EnforceConstraints);
             global::Xunit.Assert.Equal(99, set.Tables["Bancos"].Rows.Find(9)["PaisId"]);
         }
